@@ -12,6 +12,20 @@ namespace SkinPPVCNetDemo
 		public static SkinPPDotNetClass m_pSkinPP;
 		Int32	iFormCount;
 
+		public Form1()
+		{
+			InitializeComponent();
+			m_pSkinPP = new SkinPPDotNetClass();
+		}
+
+		private void NewWindow()
+		{
+			Form pForm = new Form();
+			pForm.MdiParent = this;
+			pForm.Text = "Window " + (++iFormCount);
+			pForm.Show();
+		}
+
 		private void toolBar1_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)
 		{
 			// Evaluate the Button property to determine which button was clicked.

@@ -6,9 +6,13 @@ using System.Runtime.CompilerServices;
 
 internal class Module
 {
+	[STAThread]
+	public static unsafe int Main() {
+		return WinMain(IntPtr.Zero, IntPtr.Zero, null, 0);
+	}
+
 	public static unsafe int WinMain(IntPtr hInstance, IntPtr hPrevInstance, SByte* lpCmdLine, int nCmdShow) {
 
-		Thread.CurrentThread.ApartmentState = ApartmentState.STA;		
 		
 		Application.Run(new SkinPPVCNetDemo.Form1());
 		
