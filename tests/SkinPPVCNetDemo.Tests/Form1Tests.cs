@@ -37,7 +37,7 @@ namespace SkinPPVCNetDemo.Tests
 			return output.ToString();
 		}
 
-		// Starts the program as its Main does and hands act the main window once; a second tick closes it.
+		// Starts the program through Module.Main and hands act the main window once; a second tick closes it.
 		// Returns whether the program ended after act.
 		static bool RunProgram(Action<Form1> act)
 		{
