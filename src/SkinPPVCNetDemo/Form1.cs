@@ -50,6 +50,7 @@ namespace SkinPPVCNetDemo
 				AllControlsTest AllControls = new AllControlsTest();
 				AllControls.m_pSkinPP = m_pSkinPP;
 				AllControls.ShowDialog();
+				AllControls.Dispose();
 			}
 			else if(e.Button == this.SkinColorize)
 			{
@@ -68,6 +69,7 @@ namespace SkinPPVCNetDemo
 			AllControlsTest AllControls = new AllControlsTest();
 			AllControls.m_pSkinPP = m_pSkinPP;
 			AllControls.ShowDialog();
+			AllControls.Dispose();
 		}
 
 		private void menuItem2_Click(object sender, System.EventArgs e)
