@@ -55,7 +55,7 @@ namespace SkinPPVCNetDemo
 			else if(e.Button == this.SkinColorize)
 			{
                 if (m_pSkinPP != null)
-                    m_pSkinPP.SkinColorize(0, (float)0.5, true);
+                    m_pSkinPP.SkinColorize(0, 0.5f, true);
 			}
 		}
 
