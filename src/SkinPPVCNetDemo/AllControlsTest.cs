@@ -230,21 +230,13 @@ namespace SkinPPVCNetDemo
 		{
 			if(m_pSkinPP != null)
 			{
-				IntPtr hHandle = ColorProgress.Handle;
-				
-				m_pSkinPP.SetWindowResID(hHandle.ToInt32(),100);
+				m_pSkinPP.SetWindowResID(ColorProgress.Handle.ToInt32(),100);
 
-				hHandle = ShowTextProgressColor.Handle;
-				
-				m_pSkinPP.SetWindowResID(hHandle.ToInt32(),101);
+				m_pSkinPP.SetWindowResID(ShowTextProgressColor.Handle.ToInt32(),101);
 
-				hHandle = SmoothProgress.Handle;
-				
-				m_pSkinPP.SetWindowResID(hHandle.ToInt32(),104);
+				m_pSkinPP.SetWindowResID(SmoothProgress.Handle.ToInt32(),104);
 
-				hHandle = ShowTextProgressImage.Handle;
-				
-				m_pSkinPP.SetWindowResID(hHandle.ToInt32(),105);
+				m_pSkinPP.SetWindowResID(ShowTextProgressImage.Handle.ToInt32(),105);
 			}
 		}
 		
