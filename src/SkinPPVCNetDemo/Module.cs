@@ -1,8 +1,6 @@
 using System;
 
-using System.Threading;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 internal class Module
 {
